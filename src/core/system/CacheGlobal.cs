@@ -1,0 +1,35 @@
+using com.galnotia.sw.model.core.svc;
+using com.galnotia.sw.model.license.system;
+using System;
+using System.Collections.Generic;
+
+namespace com.galnotia.sw.model.core.system
+{
+    /// <summary>
+    /// Core cache with configuration and all license sessions.
+    /// </summary>
+    public class CacheGlobal : BaseClass
+    {
+        public CacheGlobal()
+            : base()
+        {
+            try
+            {
+                // Replaces the list the field initialiser already created, so Sessions is non-null
+                // either way.
+                Sessions = new List<license.system.Session>();
+            }
+            catch (Exception ex)
+            {
+
+            }
+            finally
+            {
+
+            }
+        }
+
+        public svc.Config Config { get; set; }
+        public IList<license.system.Session> Sessions { get; set; } = new List<license.system.Session>();
+    }
+}
