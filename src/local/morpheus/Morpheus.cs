@@ -10,9 +10,7 @@ namespace com.galnotia.sw.model.local.morpheus
         public Morpheus()
             : base()
         {
-            // Round-trips SystemId through its upper-case braced form; the resulting Id equals
-            // SystemId.
-            Id = Guid.Parse(SystemId.ToString("B").ToUpper());
+            Id = SystemId;
         }
 
         public static Guid SystemId
