@@ -15,8 +15,7 @@ namespace com.galnotia.sw.model.core.system
         {
             try
             {
-                // Replaces the list the field initialiser already created, so Sessions is non-null
-                // either way.
+                // Starts empty, never null.
                 Sessions = new List<license.system.Session>();
             }
             catch (Exception ex)
@@ -30,6 +29,6 @@ namespace com.galnotia.sw.model.core.system
         }
 
         public svc.Config Config { get; set; }
-        public IList<license.system.Session> Sessions { get; set; } = new List<license.system.Session>();
+        public IList<license.system.Session> Sessions { get; set; }
     }
 }
